@@ -1,0 +1,60 @@
+using System;
+using System.Resources;
+using System.Reflection;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Produire;
+
+partial class MainClass {
+
+        // ** Main program
+ 	private static ScriptEngine sr;
+	/// <summary>
+	/// Cache of loaded assemblies keyed by full name; Resolve looks up the requested name here, so
+	/// a request by a partial name misses and is retried from resources each time.
+	/// </summary>
+	private static Dictionary<string, Assembly> list = new Dictionary<string, Assembly>();
+
+	private static ResourceManager rm = new ResourceManager("anybody_setup_xdoc2txt_201", typeof(MainClass).Assembly);
+	private static Assembly Resolve(object a, ResolveEventArgs b)
+	{
+		string name = b.Name;
+		if (!list.ContainsKey(name)) {
+			try {
+				// A missing resource or bad bytes is swallowed, and Resolve then returns null.
+				Assembly target = Assembly.Load((byte[])rm.GetObject(name));
+				list[target.FullName] = target;
+			} catch {
+			
+			} 
+		} 
+		Assembly found;
+		return list.TryGetValue(name, out found) ? found : null;
+	}
+
+	static MainClass() {
+		// Registered before the loads below so their dependencies can already be supplied.
+		AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Resolve);
+		Assembly p;
+		p = Assembly.Load((byte[])rm.GetObject("utopiatHost"));
+		list[p.FullName] = p;
+		p = Assembly.Load((byte[])rm.GetObject("utopiatControl"));
+		list[p.FullName] = p;
+		p = Assembly.Load((byte[])rm.GetObject("ProduireCore"));
+		list[p.FullName] = p;
+	
+	}
+
+
+	/// <summary>
+	/// Windows Forms requires a single-threaded apartment.
+	/// </summary>
+	[STAThread]
+	public static void Main(string[] a) {
+		Application.EnableVisualStyles();
+		Application.SetCompatibleTextRenderingDefault(false);
+       		MainClass m = new MainClass();
+		m.RunCode(a);
+	}
+	
+}
