@@ -10,8 +10,7 @@ partial class MainClass {
         // ** Main program
  	private static ScriptEngine sr;
 	/// <summary>
-	/// Cache of loaded assemblies keyed by full name; Resolve looks up the requested name here, so
-	/// a request by a partial name misses and is retried from resources each time.
+	/// Cache of loaded assemblies keyed by full name, and by the name a request used.
 	/// </summary>
 	private static Dictionary<string, Assembly> list = new Dictionary<string, Assembly>();
 
@@ -23,7 +22,7 @@ partial class MainClass {
 			try {
 				// A missing resource or bad bytes is swallowed, and Resolve then returns null.
 				Assembly target = Assembly.Load((byte[])rm.GetObject(name));
-				list[target.FullName] = target;
+				list[name] = list[target.FullName] = target;
 			} catch {
 			
 			} 

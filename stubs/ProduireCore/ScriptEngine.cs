@@ -1,0 +1,8 @@
+// Stand-in for the script engine: runs no script, prints the arguments it is given.
+namespace Produire {
+	public class ScriptEngine {
+		public void Run(string[] a) {
+			System.Console.WriteLine("ScriptEngine.Run: " + string.Join(" ", a));
+		}
+	}
+}

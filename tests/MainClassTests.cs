@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+public class MainClassTests {
+	[Fact]
+	public void MainRunsEngineWithArguments() {
+		StringWriter o = new StringWriter();
+		Console.SetOut(o);
+		MainClass.Main(new[] { "one", "two" });
+		Assert.Contains("one two", o.ToString());
+	}
+
+	[Fact]
+	public void ResolveAnswersFromResources() {
+		Func<string, object> r = n => typeof(MainClass).GetMethod("Resolve", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, new ResolveEventArgs(n) });
+		Assert.NotNull(r(typeof(Produire.ScriptEngine).Assembly.FullName));
+		object h = r("utopiatHost");
+		Assert.NotNull(h);
+		Assert.Same(h, r("utopiatHost"));
+		Assert.Null(r("nothing"));
+	}
+}
