@@ -22,7 +22,7 @@ partial class MainClass {
 			try {
 				// A missing resource or bad bytes is swallowed, and Resolve then returns null.
 				Assembly target = Assembly.Load((byte[])rm.GetObject(name));
-				list[name] = list[target.FullName] = target;
+				list[name] = list.ContainsKey(target.FullName) ? list[target.FullName] : list[target.FullName] = target;
 			} catch {
 			
 			} 

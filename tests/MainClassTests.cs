@@ -15,7 +15,9 @@ public class MainClassTests {
 	[Fact]
 	public void ResolveAnswersFromResources() {
 		Func<string, object> r = n => typeof(MainClass).GetMethod("Resolve", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, new ResolveEventArgs(n) });
-		Assert.NotNull(r(typeof(Produire.ScriptEngine).Assembly.FullName));
+		object c = r(typeof(Produire.ScriptEngine).Assembly.FullName);
+		Assert.NotNull(c);
+		Assert.Same(c, r("ProduireCore"));
 		object h = r("utopiatHost");
 		Assert.NotNull(h);
 		Assert.Same(h, r("utopiatHost"));
