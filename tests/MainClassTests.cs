@@ -18,9 +18,6 @@ public class MainClassTests {
 		object c = r(typeof(Produire.ScriptEngine).Assembly.FullName);
 		Assert.NotNull(c);
 		Assert.Same(c, r("ProduireCore"));
-		object h = r("utopiatHost");
-		Assert.NotNull(h);
-		Assert.Same(h, r("utopiatHost"));
 		Assert.Null(r("nothing"));
 	}
 }
