@@ -2,7 +2,7 @@ using Produire;
 
 partial class MainClass {
 	private void RunCode(string[] a) {
-		sr = new ScriptEngine();
-		sr.Run(a);
+		engine = new ScriptEngine();
+		engine.Run(a);
 	}
 }

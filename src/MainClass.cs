@@ -8,7 +8,7 @@ using Produire;
 partial class MainClass {
 
         // ** Main program
- 	private static ScriptEngine sr;
+	private static ScriptEngine engine;
 	/// <summary>
 	/// Cache of loaded assemblies keyed by full name, and by the name a request used.
 	/// </summary>
