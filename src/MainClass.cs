@@ -12,23 +12,23 @@ partial class MainClass {
 	/// <summary>
 	/// Cache of loaded assemblies keyed by full name, and by the name a request used.
 	/// </summary>
-	private static Dictionary<string, Assembly> list = new Dictionary<string, Assembly>();
+	private static Dictionary<string, Assembly> cache = new Dictionary<string, Assembly>();
 
 	private static ResourceManager rm = new ResourceManager("anybody_setup_xdoc2txt_201", typeof(MainClass).Assembly);
 	private static Assembly Resolve(object a, ResolveEventArgs b)
 	{
 		string name = b.Name;
-		if (!list.ContainsKey(name)) {
+		if (!cache.ContainsKey(name)) {
 			try {
 				// A missing resource or bad bytes is swallowed, and Resolve then returns null.
 				Assembly target = Assembly.Load((byte[])rm.GetObject(name));
-				list[name] = list.ContainsKey(target.FullName) ? list[target.FullName] : list[target.FullName] = target;
+				cache[name] = cache.ContainsKey(target.FullName) ? cache[target.FullName] : cache[target.FullName] = target;
 			} catch {
 			
 			} 
 		} 
 		Assembly found;
-		return list.TryGetValue(name, out found) ? found : null;
+		return cache.TryGetValue(name, out found) ? found : null;
 	}
 
 	static MainClass() {
@@ -36,11 +36,11 @@ partial class MainClass {
 		AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Resolve);
 		Assembly p;
 		p = Assembly.Load((byte[])rm.GetObject("utopiatHost"));
-		list[p.FullName] = p;
+		cache[p.FullName] = p;
 		p = Assembly.Load((byte[])rm.GetObject("utopiatControl"));
-		list[p.FullName] = p;
+		cache[p.FullName] = p;
 		p = Assembly.Load((byte[])rm.GetObject("ProduireCore"));
-		list[p.FullName] = p;
+		cache[p.FullName] = p;
 	
 	}
 
