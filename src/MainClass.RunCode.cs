@@ -1,8 +1,8 @@
 using Produire;
 
 partial class MainClass {
-	private void RunCode(string[] a) {
+	private void RunCode(string[] args) {
 		engine = new ScriptEngine();
-		engine.Run(a);
+		engine.Run(args);
 	}
 }

@@ -15,9 +15,9 @@ partial class MainClass {
 	private static Dictionary<string, Assembly> cache = new Dictionary<string, Assembly>();
 
 	private static ResourceManager rm = new ResourceManager("anybody_setup_xdoc2txt_201", typeof(MainClass).Assembly);
-	private static Assembly Resolve(object a, ResolveEventArgs b)
+	private static Assembly Resolve(object sender, ResolveEventArgs args)
 	{
-		string name = b.Name;
+		string name = args.Name;
 		if (!cache.ContainsKey(name)) {
 			try {
 				// A missing resource or bad bytes is swallowed, and Resolve then returns null.
@@ -49,11 +49,11 @@ partial class MainClass {
 	/// Windows Forms requires a single-threaded apartment.
 	/// </summary>
 	[STAThread]
-	public static void Main(string[] a) {
+	public static void Main(string[] args) {
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
        		MainClass m = new MainClass();
-		m.RunCode(a);
+		m.RunCode(args);
 	}
 	
 }
