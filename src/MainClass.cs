@@ -34,13 +34,13 @@ partial class MainClass {
 	static MainClass() {
 		// Registered before the loads below so their dependencies can already be supplied.
 		AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Resolve);
-		Assembly p;
-		p = Assembly.Load((byte[])rm.GetObject("utopiatHost"));
-		cache[p.FullName] = p;
-		p = Assembly.Load((byte[])rm.GetObject("utopiatControl"));
-		cache[p.FullName] = p;
-		p = Assembly.Load((byte[])rm.GetObject("ProduireCore"));
-		cache[p.FullName] = p;
+		Assembly assembly;
+		assembly = Assembly.Load((byte[])rm.GetObject("utopiatHost"));
+		cache[assembly.FullName] = assembly;
+		assembly = Assembly.Load((byte[])rm.GetObject("utopiatControl"));
+		cache[assembly.FullName] = assembly;
+		assembly = Assembly.Load((byte[])rm.GetObject("ProduireCore"));
+		cache[assembly.FullName] = assembly;
 	
 	}
 
