@@ -52,8 +52,7 @@ partial class MainClass {
 	public static void Main(string[] args) {
 		Application.EnableVisualStyles();
 		Application.SetCompatibleTextRenderingDefault(false);
-       		MainClass m = new MainClass();
-		m.RunCode(args);
+		new MainClass().RunCode(args);
 	}
 	
 }
