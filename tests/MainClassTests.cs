@@ -6,18 +6,18 @@ using Xunit;
 public class MainClassTests {
 	[Fact]
 	public void MainRunsEngineWithArguments() {
-		StringWriter o = new StringWriter();
-		Console.SetOut(o);
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
 		MainClass.Main(new[] { "one", "two" });
-		Assert.Contains("one two", o.ToString());
+		Assert.Contains("one two", output.ToString());
 	}
 
 	[Fact]
 	public void ResolveAnswersFromResources() {
-		Func<string, object> r = n => typeof(MainClass).GetMethod("Resolve", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, new ResolveEventArgs(n) });
-		object c = r(typeof(Produire.ScriptEngine).Assembly.FullName);
-		Assert.NotNull(c);
-		Assert.Same(c, r("ProduireCore"));
-		Assert.Null(r("nothing"));
+		Func<string, object> resolve = name => typeof(MainClass).GetMethod("Resolve", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, new ResolveEventArgs(name) });
+		object core = resolve(typeof(Produire.ScriptEngine).Assembly.FullName);
+		Assert.NotNull(core);
+		Assert.Same(core, resolve("ProduireCore"));
+		Assert.Null(resolve("nothing"));
 	}
 }
